@@ -13,8 +13,8 @@ public class TextImporter : MonoBehaviour {
 		// With no TextAsset assigned, textlines keeps its Inspector value.
 		if (textFile != null) 
 		{
-		// Splits on LF only, so CRLF files leave a trailing carriage return on each line.
-		textlines = (textFile.text.Split ('\n'));
+		// CRLF ends are turned into LF first, so both kinds of line end give the lines without their breaks.
+		textlines = (textFile.text.Replace ("\r\n", "\n").Split ('\n'));
 		}
 
 	}

@@ -94,7 +94,7 @@ public class ScriptTests
     public void TextImporterSplitsTheAssignedTextIntoLines()
     {
         var importer = new GameObject("Importer").AddComponent<TextImporter>();
-        importer.textFile = new TextAsset("a\nb\nc");
+        importer.textFile = new TextAsset("a\r\nb\nc");
         importer.gameObject.SendMessage("Start");
         Assert.Equal(new[] { "a", "b", "c" }, importer.textlines);
 
